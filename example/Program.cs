@@ -36,7 +36,7 @@ namespace HostExample
                 Console.WriteLine("== " + sTypeName);
                 OpenRequest();
                 RunRequest((IILBO)callout, (IContext)callout, (IIlboCallOut)callout);
-                List<string[]> messages = ((Message)SessionManager().GetMessageObject()).Entries;
+                List<string[]> messages = ((Message)CurrentSessionManager().GetMessageObject()).Entries;
                 Console.WriteLine("messages: " + messages.Count);
                 foreach (string[] message in messages)
                     Console.WriteLine("  " + string.Join(" | ", message));
@@ -62,7 +62,7 @@ namespace HostExample
             HttpContext.Current = context;
         }
 
-        public static ISessionManager SessionManager()
+        public static ISessionManager CurrentSessionManager()
         {
             return (ISessionManager)HttpContext.Current.Session["SessionManager"];
         }
@@ -80,7 +80,7 @@ namespace HostExample
         private static void RunRequest(IILBO ilbo, IContext context, IIlboCallOut callout)
         {
             Dictionary<string, object> items = new Dictionary<string, object>();
-            ISessionManager manager = SessionManager();
+            ISessionManager manager = CurrentSessionManager();
             IMessage message = manager.GetMessageObject();
             IScreenObjectLauncher launcher = null;
             IDataBroker broker = null;

@@ -32,7 +32,7 @@ public class CalloutJobsTests
     private object Open(string sTypeName)
     {
         Program.OpenRequest();
-        manager = Program.SessionManager();
+        manager = Program.CurrentSessionManager();
         message = manager.GetMessageObject();
         object callout = Program.Load(sTypeName);
         Assert.NotNull(callout);
