@@ -45,10 +45,11 @@ namespace HostExample
         }
 
         // Loads the library by its assembly name and creates the class, as the host creates a
-        // configured callout; null when the library has no class of that name.
+        // configured callout; null when the library has no class of that name (an empty name
+        // included, which Assembly.GetType would refuse with an exception).
         public static object Load(string sTypeName)
         {
-            Type type = Assembly.Load("tsksyshelp_").GetType(sTypeName);
+            Type type = sTypeName.Length == 0 ? null : Assembly.Load("tsksyshelp_").GetType(sTypeName);
             return type == null ? null : Activator.CreateInstance(type);
         }
 

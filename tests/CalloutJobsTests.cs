@@ -44,6 +44,15 @@ public class CalloutJobsTests
         return ((Message)message).Entries;
     }
 
+    [Fact]
+    public void StartRunsTheNamesThatHaveAClass()
+    {
+        // An empty name is reported like any name that no class has, and the next name still runs.
+        HttpContext.Current = null;
+        Assert.Equal(1, Program.Main(new[] { "", "tsksyshelp_.tsksyshlptask" }));
+        Assert.NotNull(Program.CurrentSessionManager());
+    }
+
     [Theory, MemberData(nameof(Classes))]
     public void ConstructScreen(string sTypeName)
     {
