@@ -103,7 +103,7 @@ namespace tsksyshelp_
         {
             try
             {
-                return (long) 1;
+                return 1;
 
             }
             catch (Exception ex)
@@ -117,7 +117,7 @@ namespace tsksyshelp_
         {
             try
             {
-                return (bool) true;
+                return true;
 
             }
             catch (Exception ex)
@@ -131,7 +131,7 @@ namespace tsksyshelp_
         {
             try
             {
-                return (bool) true;
+                return true;
 
             }
             catch (Exception ex)
@@ -145,7 +145,7 @@ namespace tsksyshelp_
         {
             try
             {
-                return (bool) true;
+                return true;
 
             }
             catch (Exception ex)
@@ -237,12 +237,12 @@ namespace tsksyshelp_
         {
             try
             {
-                return (bool) true;
+                return true;
             }
             catch (Exception ex)
             {
 
-                throw new Exception(ex.Message, ex); ;
+                throw new Exception(ex.Message, ex);
             }
         }
 
@@ -251,12 +251,12 @@ namespace tsksyshelp_
         {
             try
             {
-                return (bool) true;
+                return true;
             }
             catch (Exception ex)
             {
 
-                throw new Exception(ex.Message, ex); ;
+                throw new Exception(ex.Message, ex);
             }
         }
 
@@ -265,12 +265,12 @@ namespace tsksyshelp_
         {
             try
             {
-                return (bool) true;
+                return true;
             }
             catch (Exception ex)
             {
 
-                throw new Exception(ex.Message, ex); ;
+                throw new Exception(ex.Message, ex);
             }
         }
 
@@ -279,12 +279,12 @@ namespace tsksyshelp_
         {
             try
             {
-                return (bool) true;
+                return true;
             }
             catch (Exception ex)
             {
 
-                throw new Exception(ex.Message, ex); ;
+                throw new Exception(ex.Message, ex);
             }
         }
 
@@ -293,12 +293,12 @@ namespace tsksyshelp_
         {
             try
             {
-                return (bool) true;
+                return true;
             }
             catch (Exception ex)
             {
 
-                throw new Exception(ex.Message, ex); ;
+                throw new Exception(ex.Message, ex);
             }
         }
 
@@ -307,12 +307,12 @@ namespace tsksyshelp_
         {
             try
             {
-                return (bool) true;
+                return true;
             }
             catch (Exception ex)
             {
 
-                throw new Exception(ex.Message, ex); ;
+                throw new Exception(ex.Message, ex);
             }
         }
 
@@ -321,12 +321,12 @@ namespace tsksyshelp_
         {
             try
             {
-                return (bool) true;
+                return true;
             }
             catch (Exception ex)
             {
 
-                throw new Exception(ex.Message, ex); ;
+                throw new Exception(ex.Message, ex);
             }
         }
 
@@ -335,12 +335,12 @@ namespace tsksyshelp_
         {
             try
             {
-                return (bool) true;
+                return true;
             }
             catch (Exception ex)
             {
 
-                throw new Exception(ex.Message, ex); ;
+                throw new Exception(ex.Message, ex);
             }
         }
 
@@ -797,7 +797,7 @@ namespace tsksyshelp_
         {
             try
             {
-                return (long) 1;
+                return 1;
 
             }
             catch (Exception ex)
@@ -812,7 +812,7 @@ namespace tsksyshelp_
         {
             try
             {
-                return (long) 1;
+                return 1;
 
             }
             catch (Exception ex)
@@ -827,7 +827,7 @@ namespace tsksyshelp_
         {
             try
             {
-                return (long) 1;
+                return 1;
 
             }
             catch (Exception ex)
@@ -842,7 +842,7 @@ namespace tsksyshelp_
         {
             try
             {
-                return (long) 1;
+                return 1;
 
             }
             catch (Exception ex)
@@ -857,7 +857,7 @@ namespace tsksyshelp_
         {
             try
             {
-                return (long) 1;
+                return 1;
 
             }
             catch (Exception ex)
@@ -872,7 +872,7 @@ namespace tsksyshelp_
         {
             try
             {
-                return (long) 1;
+                return 1;
 
             }
             catch (Exception ex)
@@ -1311,7 +1311,7 @@ namespace tsksyshelp_
         {
             try
             {
-                return (bool) true;
+                return true;
 
             }
             catch (Exception ex)
@@ -1326,7 +1326,7 @@ namespace tsksyshelp_
         {
             try
             {
-                return (bool) true;
+                return true;
 
             }
             catch (Exception ex)
@@ -1341,7 +1341,7 @@ namespace tsksyshelp_
         {
             try
             {
-                return (bool) true;
+                return true;
 
             }
             catch (Exception ex)
@@ -1356,7 +1356,7 @@ namespace tsksyshelp_
         {
             try
             {
-                return (bool) true;
+                return true;
 
             }
             catch (Exception ex)
@@ -1371,7 +1371,7 @@ namespace tsksyshelp_
         {
             try
             {
-                return (bool) true;
+                return true;
 
             }
             catch (Exception ex1)
@@ -1386,7 +1386,7 @@ namespace tsksyshelp_
         {
             try
             {
-                return (bool) true;
+                return true;
 
             }
             catch (Exception ex1)
@@ -1401,7 +1401,7 @@ namespace tsksyshelp_
         {
             try
             {
-                return (bool) true;
+                return true;
 
             }
             catch (Exception ex)
@@ -1416,7 +1416,7 @@ namespace tsksyshelp_
         {
             try
             {
-                return (bool) true;
+                return true;
 
             }
             catch (Exception ex)
@@ -1431,7 +1431,7 @@ namespace tsksyshelp_
         {
             try
             {
-                return (bool) true;
+                return true;
 
             }
             catch (Exception ex)
@@ -1446,7 +1446,7 @@ namespace tsksyshelp_
         {
             try
             {
-                return (bool) true;
+                return true;
 
             }
             catch (Exception ex)
@@ -1461,7 +1461,7 @@ namespace tsksyshelp_
         {
             try
             {
-                return (bool) true;
+                return true;
 
             }
             catch (Exception ex)
@@ -1476,7 +1476,7 @@ namespace tsksyshelp_
         {
             try
             {
-                return (bool) true;
+                return true;
 
             }
             catch (Exception ex)
@@ -1491,7 +1491,7 @@ namespace tsksyshelp_
         {
             try
             {
-                return (bool) true;
+                return true;
 
             }
             catch (Exception ex1)
@@ -1506,7 +1506,7 @@ namespace tsksyshelp_
         {
             try
             {
-                return (bool) true;
+                return true;
 
             }
             catch (Exception ex1)
@@ -1521,7 +1521,7 @@ namespace tsksyshelp_
         {
             try
             {
-                return (bool) true;
+                return true;
 
             }
             catch (Exception ex)
@@ -1536,7 +1536,7 @@ namespace tsksyshelp_
         {
             try
             {
-                return (bool) true;
+                return true;
 
             }
             catch (Exception ex)
@@ -1551,7 +1551,7 @@ namespace tsksyshelp_
         {
             try
             {
-                return (bool) true;
+                return true;
 
             }
             catch (Exception ex)
@@ -1566,7 +1566,7 @@ namespace tsksyshelp_
         {
             try
             {
-                return (bool) true;
+                return true;
 
             }
             catch (Exception ex)
@@ -1581,7 +1581,7 @@ namespace tsksyshelp_
         {
             try
             {
-                return (bool) true;
+                return true;
 
             }
             catch (Exception ex)
@@ -1596,7 +1596,7 @@ namespace tsksyshelp_
         {
             try
             {
-                return (bool) true;
+                return true;
 
             }
             catch (Exception ex)
@@ -1611,7 +1611,7 @@ namespace tsksyshelp_
         {
             try
             {
-                return (bool) true;
+                return true;
 
             }
             catch (Exception ex1)
@@ -1626,7 +1626,7 @@ namespace tsksyshelp_
         {
             try
             {
-                return (bool) true;
+                return true;
 
             }
             catch (Exception ex1)
@@ -1963,7 +1963,7 @@ namespace tsksyshelp_
         {
             try
             {
-                return (bool) true;
+                return true;
 
             }
             catch (Exception ex)
@@ -1978,7 +1978,7 @@ namespace tsksyshelp_
         {
             try
             {
-                return (bool) true;
+                return true;
 
             }
             catch (Exception ex)
@@ -1993,7 +1993,7 @@ namespace tsksyshelp_
         {
             try
             {
-                return (bool) true;
+                return true;
 
             }
             catch (Exception ex1)
@@ -2023,12 +2023,12 @@ namespace tsksyshelp_
         {
             try
             {
-                return (bool) true;
+                return true;
             }
             catch (Exception ex)
             {
 
-                throw new Exception(ex.Message, ex); ;
+                throw new Exception(ex.Message, ex);
             }
         }
 
@@ -2037,12 +2037,12 @@ namespace tsksyshelp_
         {
             try
             {
-                return (bool) true;
+                return true;
             }
             catch (Exception ex)
             {
 
-                throw new Exception(ex.Message, ex); ;
+                throw new Exception(ex.Message, ex);
             }
         }
 
@@ -2050,12 +2050,12 @@ namespace tsksyshelp_
         {
             try
             {
-                return (bool) true;
+                return true;
             }
             catch (Exception ex)
             {
 
-                throw new Exception(ex.Message, ex); ;
+                throw new Exception(ex.Message, ex);
             }
         }
 
@@ -2064,12 +2064,12 @@ namespace tsksyshelp_
         {
             try
             {
-                return (bool) true;
+                return true;
             }
             catch (Exception ex)
             {
 
-                throw new Exception(ex.Message, ex); ;
+                throw new Exception(ex.Message, ex);
             }
         }
 
@@ -2078,12 +2078,12 @@ namespace tsksyshelp_
         {
             try
             {
-                return (bool) true;
+                return true;
             }
             catch (Exception ex)
             {
 
-                throw new Exception(ex.Message, ex); ;
+                throw new Exception(ex.Message, ex);
             }
         }
 
@@ -2092,12 +2092,12 @@ namespace tsksyshelp_
         {
             try
             {
-                return (bool) true;
+                return true;
             }
             catch (Exception ex)
             {
 
-                throw new Exception(ex.Message, ex); ;
+                throw new Exception(ex.Message, ex);
             }
         }
 
@@ -2106,12 +2106,12 @@ namespace tsksyshelp_
         {
             try
             {
-                return (bool) true;
+                return true;
             }
             catch (Exception ex)
             {
 
-                throw new Exception(ex.Message, ex); ;
+                throw new Exception(ex.Message, ex);
             }
         }
 
@@ -2120,12 +2120,12 @@ namespace tsksyshelp_
         {
             try
             {
-                return (bool) true;
+                return true;
             }
             catch (Exception ex1)
             {
 
-                throw new Exception(ex1.Message, ex1); ;
+                throw new Exception(ex1.Message, ex1);
             }
         }
 
@@ -2134,12 +2134,12 @@ namespace tsksyshelp_
         {
             try
             {
-                return (bool) true;
+                return true;
             }
             catch (Exception ex)
             {
 
-                throw new Exception(ex.Message, ex); ;
+                throw new Exception(ex.Message, ex);
             }
         }
 
@@ -2148,12 +2148,12 @@ namespace tsksyshelp_
         {
             try
             {
-                return (bool) true;
+                return true;
             }
             catch (Exception ex1)
             {
 
-                throw new Exception(ex1.Message, ex1); ;
+                throw new Exception(ex1.Message, ex1);
             }
         }
 
@@ -2162,12 +2162,12 @@ namespace tsksyshelp_
         {
             try
             {
-                return (bool) true;
+                return true;
             }
             catch (Exception ex)
             {
 
-                throw new Exception(ex.Message, ex); ;
+                throw new Exception(ex.Message, ex);
             }
         }
 
@@ -2176,12 +2176,12 @@ namespace tsksyshelp_
         {
             try
             {
-                return (bool) true;
+                return true;
             }
             catch (Exception ex)
             {
 
-                throw new Exception(ex.Message, ex); ;
+                throw new Exception(ex.Message, ex);
             }
         }
 
@@ -2190,12 +2190,12 @@ namespace tsksyshelp_
         {
             try
             {
-                return (bool) true;
+                return true;
             }
             catch (Exception ex1)
             {
 
-                throw new Exception(ex1.Message, ex1); ;
+                throw new Exception(ex1.Message, ex1);
             }
         }
 
@@ -2204,12 +2204,12 @@ namespace tsksyshelp_
         {
             try
             {
-                return (bool) true;
+                return true;
             }
             catch (Exception ex1)
             {
 
-                throw new Exception(ex1.Message, ex1); ;
+                throw new Exception(ex1.Message, ex1);
             }
         }
 
@@ -2218,12 +2218,12 @@ namespace tsksyshelp_
         {
             try
             {
-                return (bool) true;
+                return true;
             }
             catch (Exception ex)
             {
 
-                throw new Exception(ex.Message, ex); ;
+                throw new Exception(ex.Message, ex);
             }
         }
         #endregion
