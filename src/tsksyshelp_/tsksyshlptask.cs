@@ -2292,11 +2292,10 @@ public void SetContextValue(string sContextName,object sContextValue)
 				// Every message from this class goes to the one message object owned by the
 				// session manager, so entries from different hooks accumulate in a single list.
 				IMessage objMsg = objSManager.GetMessageObject();
-				string sAppErrCode=sErrNumber;
 				// Passes the code first, then the exception message, then the method label,
 				// followed by an empty string and the fixed text "5". The same trailing values are
 				// used for every code.
-				objMsg.AddMessage(sAppErrCode, sErrMessage, sMethod, string.Empty, "5");
+				objMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
 			}
 			catch (Exception )
 			{
